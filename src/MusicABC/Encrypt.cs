@@ -9,8 +9,7 @@ namespace MusicABC
         /// </summary>
         public static int GetEncryptCode(int code)
         {
-            int EncryptCode = (int)Math.Floor(((Math.Sqrt(code) + 12.0)) * 10000);
-            return EncryptCode;
+            return (int)Math.Floor((Math.Sqrt(code) + 12.0) * 10000);
         }
     }
 }

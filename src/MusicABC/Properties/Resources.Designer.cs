@@ -109,8 +109,7 @@ namespace MusicABC.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("MusicABC.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("MusicABC.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
